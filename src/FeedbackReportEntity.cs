@@ -1,0 +1,13 @@
+/*
+ * Defines an empty feedback report type with only a parameterless constructor.
+ */
+namespace GALREVAN.BaseFeedback.ExtendEntities
+{
+    public class FeedbackReportEntity
+    {
+        public FeedbackReportEntity()
+        {
+
+        }
+    }
+}
